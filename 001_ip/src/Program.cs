@@ -13,7 +13,7 @@ namespace ip
         {
             try
             {
-                var res = new WebClient().DownloadString("http://icanhazip.com");
+                var res = new WebClient().DownloadString(Environment.GetEnvironmentVariable("IP_LOOKUP_URL") ?? "http://icanhazip.com");
                 // WriteLine adds its own line break.
                 Console.WriteLine(res);
             }
@@ -22,7 +22,7 @@ namespace ip
                 try
                 {
                     // Reached only when the first lookup throws.
-                    var res = new WebClient().DownloadString("https://api.ipify.org");
+                    var res = new WebClient().DownloadString(Environment.GetEnvironmentVariable("IP_FALLBACK_URL") ?? "https://api.ipify.org");
                     Console.WriteLine(res);
                 }
                 catch
