@@ -89,16 +89,6 @@ Content = 4, //common part of both files differs
 FileSizeError = 5
 }
 
-/// <summary>
-/// States are spaced by 100, so the ranges do not overlap the operation codes.
-/// </summary>
-public enum TaskState: uint
-{
-InProgress = 100,
-Completed = 200,
-Failed = 300
-}
-
 public enum ListOp: uint
 {
 /// <summary>
@@ -108,34 +98,6 @@ public enum ListOp: uint
 Exception = 0,
 ListDir = 100,
 ChannelNotOpen = 150
-}
-
-public enum TransferOp: uint
-{
-/// <summary>
-/// Remote steps use the 100s, local steps the 200s and resume checks the 300s, with 0 marking a
-/// failure outside them.
-/// </summary>
-Exception = 0,
-MakeRemoteDir = 100,
-OpenRemoteFile = 101,
-ReadRemoteFile = 102,
-WriteRemoteFile = 103,
-ChannelNotOpen = 150,
-MakeLocalDir = 200,
-OpenLocalFile = 201,
-ReadLocalFile = 202,
-WriteLocalFile = 203,
-ResumeLocalFile = 300,
-ResumeRemoteFile = 301
-}
-
-public enum TextHint: uint
-{
-KnownText = 0,
-GuessedText = 1, //was guessed and appears to be text in native format
-KnownBinary = 2,
-GuessedBinary = 3 //was guessed and appears to be binary format
 }
 
 }

@@ -79,92 +79,76 @@ internal class Module1
 	/// <summary>
 	/// This CRT routine does not return to its caller, so code after a call to it never runs.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void _invalid_parameter_noinfo_noreturn();
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int __CxxQueryExceptionSize();
 
 	/// <summary>
 	/// _CxxThrowException does not return. p1 is the throw descriptor for the object at p0.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int __CxxDetectRethrow(void* p0);
 
 	/// <summary>
 	/// Each registration made through __CxxRegisterExceptionObject is paired with one call here.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void __CxxUnregisterExceptionObject(void* p0, int p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void __ExceptionPtrDestroy(void* p0);
 
-	[DllImport("", ExactSpelling = false)]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcrt.dll", ExactSpelling = false)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void delete(void* p0, ulong p1);
 
-	[DllImport("", ExactSpelling = false)]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcrt.dll", ExactSpelling = false)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void delete(void* p0);
 
 	/// <summary>
 	/// Each __std_exception_data filled by a copy is released once through __std_exception_destroy.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void __std_exception_copy(__std_exception_data* p0, __std_exception_data* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void reportErrorMessage(sbyte* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void reportOtherErrorMessage(sbyte* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void reportError();
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void __ExceptionPtrCopy(void* p0, void* p1);
 
-	[DllImport("", ExactSpelling = false)]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcrt.dll", ExactSpelling = false)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void* @new(ulong p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int __CxxRegisterExceptionObject(void* p0, void* p1);
 
@@ -172,26 +156,22 @@ internal class Module1
 	/// Unlike memcpy, memmove stays correct when source and destination overlap. p2 is a byte
 	/// count, and the return value is the destination p0.
 	/// </summary>
-	[DllImport("", ExactSpelling = true, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = true, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void* memmove(void* p0, void* p1, ulong p2);
 
 	/// <summary>
 	/// This is sized array delete for blocks from newArray, so p1 must match the allocation size.
 	/// </summary>
-	[DllImport("", ExactSpelling = false)]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcrt.dll", ExactSpelling = false)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void deleteArray(void* p0, ulong p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void __std_exception_destroy(__std_exception_data* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern _FlowSshC_Version FlowSshC_GetVersion();
 
@@ -199,26 +179,22 @@ internal class Module1
 	/// TCP ports are 16 bits, so only 0 to 65535 name a real port even though the parameter is a
 	/// uint.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetPort(_FlowSshC_Client* p0, uint p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void FlowSshC_Shutdown();
 
 	/// <summary>
 	/// Returns null when a pointer cast fails, so the result must be checked before use.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void* __RTDynamicCast(void* p0, int p1, void* p2, void* p3, int p4);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_SetActCode(char* p0);
 
@@ -228,21 +204,18 @@ internal class Module1
 	/// return of 0 means failure, and SetLastError lets the cause be read with
 	/// Marshal.GetLastWin32Error.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int WideCharToMultiByte(uint p0, uint p1, char* p2, int p3, sbyte* p4, int p5, sbyte* p6, int* p7);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern uint GetCurrentProcessId();
 
 	/// <summary>
 	/// ExitProcess does not return, so nothing after the call runs.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void ExitProcess(uint p0);
 
@@ -250,8 +223,7 @@ internal class Module1
 	/// Call this only after every Enter has been matched by a Leave and no thread can still enter.
 	/// The structure must be initialised again before any reuse.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void DeleteCriticalSection(_RTL_CRITICAL_SECTION* p0);
 
@@ -259,18 +231,15 @@ internal class Module1
 	/// The nothrow form returns null on failure instead of throwing, so the caller must test the
 	/// result.
 	/// </summary>
-	[DllImport("", ExactSpelling = false)]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcrt.dll", ExactSpelling = false)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void* newArray(ulong p0, std.nothrow_t* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("OLEAUT32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void SysFreeString(char* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int CloseHandle(void* p0);
 
@@ -278,8 +247,7 @@ internal class Module1
 	/// Returns the length in bytes without the terminator: a BSTR holding 5 UTF-16 characters gives
 	/// 10. A null pointer gives 0.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("OLEAUT32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern uint SysStringByteLen(char* p0);
 
@@ -287,8 +255,7 @@ internal class Module1
 	/// p1 is a byte length, not a character count. The call copies p1 bytes from p0, leaves them
 	/// uninitialised when p0 is null, and appends a terminator.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("OLEAUT32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern char* SysAllocStringByteLen(sbyte* p0, uint p1);
 
@@ -297,21 +264,18 @@ internal class Module1
 	/// catch errors. Each valid handle is closed exactly once through CloseHandle. p0 is a
 	/// code-page string, not UTF-16.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void* CreateFileA(sbyte* p0, uint p1, uint p2, _SECURITY_ATTRIBUTES* p3, uint p4, uint p5, void* p6);
 
-	[DllImport("", ExactSpelling = false)]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcrt.dll", ExactSpelling = false)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void delete(void* p0, std.nothrow_t* p1);
 
 	/// <summary>
 	/// Returns 0 when the box cannot be shown. A null p0 gives the box no owner window.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("USER32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int MessageBoxA(HWND__* p0, sbyte* p1, sbyte* p2, uint p3);
 
@@ -320,13 +284,11 @@ internal class Module1
 	/// 260-character buffer passes 260, not 520. A source that does not fit invokes the CRT
 	/// invalid-parameter handler rather than truncating.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int wcscpy_s(char* p0, ulong p1, char* p2);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern uint GetCurrentThreadId();
 
@@ -334,16 +296,14 @@ internal class Module1
 	/// Must run before any Enter on the same structure. Critical sections are recursive, so each
 	/// Enter on a thread needs its own Leave from that same thread.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void InitializeCriticalSection(_RTL_CRITICAL_SECTION* p0);
 
 	/// <summary>
 	/// Only the thread that currently owns the section may leave it.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LeaveCriticalSection(_RTL_CRITICAL_SECTION* p0);
 
@@ -351,16 +311,14 @@ internal class Module1
 	/// p3 is the byte size of the buffer at p2, and p4 receives the size required, so a buffer that
 	/// is too small fails and reports the length it needs.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("USER32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int GetUserObjectInformationW(void* p0, int p1, void* p2, uint p3, uint* p4);
 
 	/// <summary>
 	/// The nothrow form returns null on failure, so the result must be checked.
 	/// </summary>
-	[DllImport("", ExactSpelling = false)]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcrt.dll", ExactSpelling = false)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void* @new(ulong p0, std.nothrow_t* p1);
 
@@ -369,16 +327,14 @@ internal class Module1
 	/// that does not fit is truncated and the return equals p2. With a 260-unit buffer and a
 	/// 300-character path the call returns 260, so that value marks an incomplete path.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern uint GetModuleFileNameW(HINSTANCE__* p0, char* p1, uint p2);
 
 	/// <summary>
 	/// Output is visible only when a debugger or another debug-output listener is attached.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void OutputDebugStringA(sbyte* p0);
 
@@ -386,8 +342,7 @@ internal class Module1
 	/// p3 receives the number of bytes actually written, which can be fewer than p2. When p4 is
 	/// null, p3 must not be null. A return of 0 means failure.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int WriteFile(void* p0, void* p1, uint p2, uint* p3, _OVERLAPPED* p4);
 
@@ -395,23 +350,19 @@ internal class Module1
 	/// Returns null when the process has no such standard handle, for example without a console,
 	/// and INVALID_HANDLE_VALUE on error. Check for both before passing the handle to WriteFile.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void* GetStdHandle(uint p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void EnterCriticalSection(_RTL_CRITICAL_SECTION* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("USER32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern HWINSTA__* GetProcessWindowStation();
 
-	[DllImport("", ExactSpelling = false)]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcrt.dll", ExactSpelling = false)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void deleteArray(void* p0);
 
@@ -419,8 +370,7 @@ internal class Module1
 	/// This is the code-page form. The truncation rule is the same as for GetModuleFileNameW, but
 	/// p2 counts bytes.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern uint GetModuleFileNameA(HINSTANCE__* p0, sbyte* p1, uint p2);
 
@@ -429,18 +379,15 @@ internal class Module1
 	/// marshalling is a four-byte BOOL, which would pass the wrong width. Every U1 parameter below
 	/// follows the same rule.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetObfuscation(_FlowSshC_Client* p0, [MarshalAs(UnmanagedType.U1)] bool p1, char* p2);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetSessionId(_FlowSshC_Client* p0, char* p1, uint p2);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_FurtherAuth_SetUserName(_FlowSshC_FurtherAuth* p0, char* p1);
 
@@ -448,29 +395,24 @@ internal class Module1
 	/// U1 on the return reads only the single byte a native bool sets. With the default four-byte
 	/// BOOL, the upper bytes would be read too and could turn false into true.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static extern bool FlowSshC_FurtherAuth_IsPublicKeyRemaining(_FlowSshC_FurtherAuth* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern char* FlowSshC_PublicKey_GetBubbleBabble(_FlowSshC_PublicKey* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern char* FlowSshC_Keypair_GetZennoniaData(_FlowSshC_Keypair* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_FurtherAuth_SetPassword(_FlowSshC_FurtherAuth* p0, char* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern char* FlowSshC_Keypair_GetPuttyData(_FlowSshC_Keypair* p0);
 
@@ -479,48 +421,39 @@ internal class Module1
 	/// collector does not track. Each must reach its matching Release exactly once, and any use
 	/// after Release is undefined.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern _FlowSshC_Keypair* FlowSshC_Keypair_CreateNew(char* p0, uint p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Keypair_Release(_FlowSshC_Keypair* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern char* FlowSshC_PublicKey_GetMd5(_FlowSshC_PublicKey* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetInitialKexTimeoutMs(_FlowSshC_Client* p0, uint p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern char* FlowSshC_PublicKey_GetOpenSshData(_FlowSshC_PublicKey* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern _FlowSshC_PublicKey* FlowSshC_PublicKey_CreateCopy(_FlowSshC_PublicKey* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern char* FlowSshC_PasswordChange_GetPrompt(_FlowSshC_PasswordChange* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetEncryptionAlgs(_FlowSshC_Client* p0, _FlowSshC_EncryptionAlgs* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetProxyHost(_FlowSshC_Client* p0, char* p1);
 
@@ -528,100 +461,81 @@ internal class Module1
 	/// Takes a byte pointer and a count instead of a managed array, so the caller must keep the
 	/// bytes pinned or copied for the whole call.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern _FlowSshC_PublicKey* FlowSshC_PublicKey_CreateFromData(byte* p0, uint p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static extern bool FlowSshC_FurtherAuth_HavePartialSuccess(_FlowSshC_FurtherAuth* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetProxyPassword(_FlowSshC_Client* p0, char* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_FurtherAuth_SetKeypair(_FlowSshC_FurtherAuth* p0, _FlowSshC_Keypair* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_ClientSftpChannel_Release(_FlowSshC_ClientSftpChannel* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern _FlowSshC_PublicKey* FlowSshC_PublicKey_CreateFromKeypair(_FlowSshC_Keypair* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern _FlowSshC_Keypair* FlowSshC_Keypair_CreateFromData(byte* p0, uint p1, char* p2);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetConnectInterface(_FlowSshC_Client* p0, char* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetKeyExchangeAlgs(_FlowSshC_Client* p0, _FlowSshC_KeyExchangeAlgs* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetPassword(_FlowSshC_Client* p0, char* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetProxyUserName(_FlowSshC_Client* p0, char* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetMacAlgs(_FlowSshC_Client* p0, _FlowSshC_MacAlgs* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern _FlowSshC_ClientSftpChannel* FlowSshC_ClientSftpChannel_Create(_FlowSshC_Client* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static extern bool FlowSshC_PublicKey_IsEqual(_FlowSshC_PublicKey* p0, _FlowSshC_PublicKey* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetKeypair(_FlowSshC_Client* p0, _FlowSshC_Keypair* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern _FlowSshC_Keypair* FlowSshC_Keypair_CreateCopy(_FlowSshC_Keypair* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Keypair_SetPassphrase(_FlowSshC_Keypair* p0, char* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetSocketProvider(_FlowSshC_Client* p0, uint p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern char* FlowSshC_PublicKey_GetAlg(_FlowSshC_PublicKey* p0);
 
@@ -629,152 +543,123 @@ internal class Module1
 	/// p5 counts UTF-16 units, not bytes. With p5 set to 0 the call returns the number of units
 	/// needed: "abc" with p3 set to -1 needs 4, counting the terminator.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int MultiByteToWideChar(uint p0, uint p1, sbyte* p2, int p3, char* p4, int p5);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetHost(_FlowSshC_Client* p0, char* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_PublicKey_Release(_FlowSshC_PublicKey* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int wcscat_s(char* p0, ulong p1, char* p2);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetPreferredIPVersion(_FlowSshC_Client* p0, uint p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern char* FlowSshC_PublicKey_GetSsh2Data(_FlowSshC_PublicKey* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetAppName(_FlowSshC_Client* p0, char* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetDebugFile(_FlowSshC_Client* p0, char* p1, uint p2);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_Release(_FlowSshC_Client* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetHostKeyAlgs(_FlowSshC_Client* p0, _FlowSshC_HostKeyAlgs* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern _FlowSshC_ClientSessionChannel* FlowSshC_ClientSessionChannel_Create(_FlowSshC_Client* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern uint FlowSshC_PublicKey_GetBitCount(_FlowSshC_PublicKey* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetProxyType(_FlowSshC_Client* p0, uint p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_PasswordChange_SetNewPassword(_FlowSshC_PasswordChange* p0, char* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_ClientSessionChannel_Release(_FlowSshC_ClientSessionChannel* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetProxyPort(_FlowSshC_Client* p0, uint p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern _FlowSshC_Client* FlowSshC_Client_Create();
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern char* FlowSshC_Keypair_GetOpenSshData(_FlowSshC_Keypair* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static extern bool FlowSshC_FurtherAuth_IsPasswordRemaining(_FlowSshC_FurtherAuth* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetOptions2(_FlowSshC_Client* p0, _FlowSshC_Options2* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern uint FlowSshC_PublicKey_GetEffectiveSecurity(_FlowSshC_PublicKey* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetRequireStrictKex(_FlowSshC_Client* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetProxyOptions(_FlowSshC_Client* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetUserName(_FlowSshC_Client* p0, char* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern char* FlowSshC_PublicKey_GetSha256(_FlowSshC_PublicKey* p0);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetCompressionAlgs(_FlowSshC_Client* p0, _FlowSshC_CompressionAlgs* p1);
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("FlowSshC", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlowSshC_Client_SetOptions(_FlowSshC_Client* p0, _FlowSshC_Options* p1);
 
-	[DllImport("", ExactSpelling = false)]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcrt.dll", ExactSpelling = false)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void* _getFiberPtrId();
 
 	/// <summary>
 	/// _cexit runs CRT termination work but leaves the process running, unlike ExitProcess.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void _cexit();
 
@@ -782,16 +667,14 @@ internal class Module1
 	/// The value is in milliseconds. Sleep(0) gives up the rest of the time slice to any ready
 	/// thread.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("KERNEL32.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void Sleep(uint p0);
 
 	/// <summary>
 	/// abort does not return.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void abort();
 
@@ -799,21 +682,18 @@ internal class Module1
 	/// Must run before any function that checks the stack cookie is entered. Otherwise that
 	/// function would compare against a different value when it returns and fail the check.
 	/// </summary>
-	[DllImport("", ExactSpelling = false)]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcrt.dll", ExactSpelling = false)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void __security_init_cookie();
 
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
 	/// <summary>
 	/// terminate does not return.
 	/// </summary>
-	[DllImport("", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport("msvcrt.dll", ExactSpelling = false, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void terminate();
 }
