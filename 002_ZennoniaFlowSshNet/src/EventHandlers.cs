@@ -157,4 +157,13 @@ public delegate void ReceiveEventHandler(
     [MarshalAs(UnmanagedType.U1)]
     bool eof
     );
+public delegate void DoneEventHandler(
+    object sender
+);
+public delegate void ExceptionInEventEventHandler(
+    object sender,
+    [MarshalAs(UnmanagedType.U1)]
+    bool fatal,
+    System.Exception e
+    );
 }

@@ -244,7 +244,7 @@ namespace Zennonia.FlowSshNet
 
   public partial class Keypair : MainBase, IDisposable
   {
-    private unsafe FlowSshCpp.Keypair* m_flowSshCpp;
+    internal unsafe FlowSshCpp.Keypair* m_flowSshCpp;
     
     private void Dispose_inner ()
     {
@@ -495,6 +495,15 @@ namespace Zennonia.FlowSshNet
     {
       // Calling Set on an event that is already signalled just leaves it signalled.
       m_doneEvent.Set();
+    }
+
+    // A request still in progress is busy; otherwise the done event is reset for the new one.
+    [System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+    internal void Start ()
+    {
+      if (!IsDone)
+        throw new HandlerBusyException (GetType ().Name);
+      m_doneEvent.Reset ();
     }
   }
 
