@@ -37,14 +37,14 @@ namespace Tests
         [InlineData(false, false, "127.0.0.1 (local)")] // both unreachable
         public void Main_PrintsTheAddressTheServiceSaw(bool firstUp, bool secondUp, string expected)
         {
-            var echoPort = FreePort();
-            var echoUrl = "http://127.0.0.1:" + echoPort + "/";
+            int firstPort = FreePort(), secondPort = FreePort();
             var closedUrl = "http://127.0.0.1:" + FreePort() + "/";
-            using var echo = Start("ipecho.dll", echoPort.ToString());
+            using var echo = Start("ipecho.dll", firstPort + " " + secondPort);
             try
             {
                 Assert.StartsWith("listening", echo.StandardOutput.ReadLine());
-                using var ip = Start("ip.dll", "", firstUp ? echoUrl : closedUrl, secondUp ? echoUrl : closedUrl);
+                using var ip = Start("ip.dll", "", firstUp ? "http://127.0.0.1:" + firstPort + "/" : closedUrl,
+                    secondUp ? "http://127.0.0.1:" + secondPort + "/" : closedUrl);
                 var printed = ip.StandardOutput.ReadToEnd();
                 ip.WaitForExit();
                 Assert.Equal(expected + Environment.NewLine, printed);

@@ -14,8 +14,8 @@ namespace ip
             try
             {
                 var res = new WebClient().DownloadString(Environment.GetEnvironmentVariable("IP_LOOKUP_URL") ?? "http://icanhazip.com");
-                // WriteLine adds its own line break.
-                Console.WriteLine(res);
+                // The first service's answer ends in its own line break.
+                Console.Write(res);
             }
             catch
             {
