@@ -2,16 +2,6 @@ using System.Runtime.InteropServices;
 
 namespace Zennonia.FlowSshNet
 {
-public delegate void SshVersionEventHandler(
-    object sender,
-    string version
-    );
-
-public delegate void SftpVersionEventHandler(
-    object sender,
-    uint version
-    );
-
 public delegate void SftpErrorEventHandler(
     object sender,
     SftpErr error
@@ -112,31 +102,6 @@ public delegate void ProgressErrorEventHandler(
 public delegate void RealPathEventHandler(
     object sender,
     string realPath
-    );
-public delegate void StartEventHandler(
-    object sender
-);
-public delegate void SuccessEventHandler(
-    object sender
-);
-public delegate void TransferErrorEventHandler(
-    object sender,
-    TransferErr error
-    );
-/// <summary>
-/// done and the return value are both one-byte bools, and changing either attribute would break the
-/// native call layout.
-/// </summary>
-[return: MarshalAs(UnmanagedType.U1)]
-public delegate bool TransferEventHandler(
-    object sender,
-    [MarshalAs(UnmanagedType.U1)]
-    bool done,
-    TransferStat transferStat
-    );
-public delegate void StatEventHandler(
-    object sender,
-    FileAttrs fileAttrs
     );
 
 public delegate void ForwardingSuccessEventHandler(
