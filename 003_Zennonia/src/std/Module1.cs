@@ -236,6 +236,7 @@ internal partial class Module1
             Module1.__exit_list_size_m = (ulong) 0x20L;
             num = 1;
         }
+        Module1._LeaveCRITICAL_SECTION();
         return num;
     }
 
@@ -250,6 +251,7 @@ internal partial class Module1
             Module1.__onexitend_app_domain = Module1.__onexitbegin_app_domain;
             Module1.__exit_list_size_app_domain = (ulong) 0x20L;
         }
+        Module1._LeaveCRITICAL_SECTION();
         return 1;
     }
 
