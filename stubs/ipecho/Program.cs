@@ -1,4 +1,4 @@
-// Stand-in for the two public address services that 001_ip asks (they cannot be reached here):
+// Stand-in for the two public address services that ip asks (they cannot be reached here):
 // an HTTP server on 127.0.0.1 that answers each request with the caller's address as the
 // connection shows it, as each service answers: on the first port followed by a line break, as
 // the first service does; on the second port bare, as the second does.
