@@ -9,7 +9,7 @@ using b;
 /// declaration here carries SuppressUnmanagedCodeSecurity, which drops the runtime's per-call
 /// security stack walk, so callers get no permission check on any of these calls.
 /// </summary>
-internal class Module1
+internal partial class Module1
 {
 	/// <summary>
 	/// FixedAddressValueType keeps this static at one address for the life of the application
