@@ -18,19 +18,19 @@ namespace Tests
             handler.OnDone += sender => events.Add("done " + handler.IsDone);
             Assert.True(handler.IsDone);
 
-            im.S_TryLock(handler);
+            HandlerBase.S_TryLock(handler);
             Assert.False(handler.WaitDone(0));
-            var busy = Assert.Throws<HandlerBusyException>(() => im.S_TryLock(handler));
+            var busy = Assert.Throws<HandlerBusyException>(() => HandlerBase.S_TryLock(handler));
             Assert.Contains("'ProgressHandler'", busy.Message);
 
-            im.S_OnStart(handler, null);
+            HandlerBase.S_OnStart(handler, null);
             handler.Raise_OnProgress(300);
             handler.Raise_OnSuccess();
             handler.Base_Raise_OnDone();
 
             Assert.Equal(new[] { "start", "progress 300", "success", "done True" }, events);
             handler.WaitDone();
-            im.S_TryLock(handler);
+            HandlerBase.S_TryLock(handler);
             Assert.False(handler.IsDone);
         }
 
@@ -50,8 +50,8 @@ namespace Tests
             SshNet.OnExceptionInEvent += report;
             try
             {
-                im.S_TryLock(handler);
-                im.S_OnStart(handler, null);
+                HandlerBase.S_TryLock(handler);
+                HandlerBase.S_OnStart(handler, null);
                 handler.Raise_OnError(400, "no kex");
                 handler.Base_Raise_OnDone();
             }

@@ -336,7 +336,7 @@ namespace Zennonia.FlowSshNet
   /// Base for request objects: it forwards Start and Done to user events, keeps the main caller
   /// object alive between them, and signals the done event inherited from WaitImpl.
   /// </summary>
-  public abstract class im : WaitImpl
+  public abstract class HandlerBase : WaitImpl
   {
     private StartEventHandler m_onStart;
     private MainBase m_mainObj;
@@ -402,7 +402,7 @@ namespace Zennonia.FlowSshNet
       }
     }
 
-    public im ()
+    public HandlerBase ()
     {
     }
 
@@ -520,7 +520,7 @@ namespace Zennonia.FlowSshNet
 
   }
 
-  public partial class ProgressHandler : im, System.IDisposable
+  public partial class ProgressHandler : HandlerBase, System.IDisposable
   {
     private ProgressEventHandler m_onProgress;
     public event ProgressEventHandler OnProgress {
