@@ -176,7 +176,7 @@ namespace Zennonia.FlowSshNet
 
     // Dispose pattern
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose ([MarshalAs (UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose ([MarshalAs (UnmanagedType.U1)] bool disposing)
     {
       // The flag is not consulted here, so an explicit Dispose and the finalizer path both release
       // through Finalize_inner.
@@ -215,13 +215,13 @@ namespace Zennonia.FlowSshNet
       remove { m_onExceptionInEvent = (ExceptionInEventEventHandler)System.Delegate.Remove (m_onExceptionInEvent, value); }
     }
     [System.Runtime.CompilerServices.SpecialName]
-    private static void raise_OnExceptionInEvent (object value0, [MarshalAs (UnmanagedType.U1)] bool value1, System.Exception value2)
+    private static void raise_OnExceptionInEvent (object sender, [MarshalAs (UnmanagedType.U1)] bool fatal, System.Exception e)
     {
       // Reading the field once into a local means a concurrent remove between the null check and
       // the call cannot leave a null delegate to invoke.
       ExceptionInEventEventHandler handler = m_onExceptionInEvent;
       if (handler != null)
-        handler.Invoke (value0, value1, value2);
+        handler.Invoke (sender, fatal, e);
     }
     /// <summary>
     /// Exceptions thrown by the OnExceptionInEvent handlers themselves are discarded, so reporting
@@ -283,7 +283,7 @@ namespace Zennonia.FlowSshNet
 
     // Dispose pattern
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose ([MarshalAs (UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose ([MarshalAs (UnmanagedType.U1)] bool disposing)
     {
       Finalize_inner ();
     }
@@ -348,11 +348,11 @@ namespace Zennonia.FlowSshNet
       remove { m_onStart = (StartEventHandler)System.Delegate.Remove (m_onStart, value); }
     }
     [System.Runtime.CompilerServices.SpecialName]
-    protected void raise_OnStart (object value0)
+    protected void raise_OnStart (object sender)
     {
       StartEventHandler handler = m_onStart;
       if (handler != null)
-        handler.Invoke (value0);
+        handler.Invoke (sender);
     }
 
     private DoneEventHandler m_onDone;
@@ -363,11 +363,11 @@ namespace Zennonia.FlowSshNet
       remove { m_onDone = (DoneEventHandler)System.Delegate.Remove (m_onDone, value); }
     }
     [System.Runtime.CompilerServices.SpecialName]
-    protected void raise_OnDone (object value0)
+    protected void raise_OnDone (object sender)
     {
       DoneEventHandler handler = m_onDone;
       if (handler != null)
-        handler.Invoke (value0);
+        handler.Invoke (sender);
     }
 
     internal static void S_TryLock (ProgressHandler obj)
@@ -530,11 +530,11 @@ namespace Zennonia.FlowSshNet
       remove { m_onProgress = (ProgressEventHandler)System.Delegate.Remove (m_onProgress, value); }
     }
     [System.Runtime.CompilerServices.SpecialName]
-    protected void raise_OnProgress (object value0, uint value1)
+    protected void raise_OnProgress (object sender, uint taskSpecificStep)
     {
       ProgressEventHandler handler = m_onProgress;
       if (handler != null)
-        handler.Invoke (value0, value1);
+        handler.Invoke (sender, taskSpecificStep);
     }
 
     private SuccessEventHandler m_onSuccess;
@@ -545,11 +545,11 @@ namespace Zennonia.FlowSshNet
       remove { m_onSuccess = (SuccessEventHandler)System.Delegate.Remove (m_onSuccess, value); }
     }
     [System.Runtime.CompilerServices.SpecialName]
-    protected void raise_OnSuccess (object value0)
+    protected void raise_OnSuccess (object sender)
     {
       SuccessEventHandler handler = m_onSuccess;
       if (handler != null)
-        handler.Invoke (value0);
+        handler.Invoke (sender);
     }
 
     private ProgressErrorEventHandler m_onError;
@@ -560,11 +560,11 @@ namespace Zennonia.FlowSshNet
       remove { m_onError = (ProgressErrorEventHandler)System.Delegate.Remove (m_onError, value); }
     }
     [System.Runtime.CompilerServices.SpecialName]
-    protected void raise_OnError (object value0, uint value1, string value2)
+    protected void raise_OnError (object sender, uint taskSpecificStep, string auxInfo)
     {
       ProgressErrorEventHandler handler = m_onError;
       if (handler != null)
-        handler.Invoke (value0, value1, value2);
+        handler.Invoke (sender, taskSpecificStep, auxInfo);
     }
 
     /// <summary>
@@ -647,11 +647,11 @@ namespace Zennonia.FlowSshNet
 
 
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose ([MarshalAs (UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose ([MarshalAs (UnmanagedType.U1)] bool disposing)
     {
       // The explicit path goes through Dispose_inner, while the finalizer path goes through
       // Finalize_inner.
-      if (A_0 == true)
+      if (disposing)
         Dispose_inner ();
       else
         Finalize_inner ();
