@@ -373,7 +373,7 @@ namespace Zennonia.FlowSshNet
     internal static void S_TryLock (ProgressHandler obj)
     {
       if (obj != null)
-        ((WaitImpl)obj).Start ();
+        obj.Start ();
     }
 
     // mainObj - main caller object, the one the invoked event method should be added a "user object" reference to -
@@ -772,23 +772,23 @@ namespace Zennonia.FlowSshNet
     /// </summary>
     public KeyExchangeAlgs ()
     {
-      MlKem1024nistp384   = (byte)1;
-      MlKem768x25519      = (byte)1;
-      Curve25519          = (byte)1;
-      EcdhSecp256k1       = (byte)1;
-      EcdhNistp512        = (byte)1;
-      EcdhNistp384        = (byte)1;
-      EcdhNistp256        = (byte)1;
+      MlKem1024nistp384   = 1;
+      MlKem768x25519      = 1;
+      Curve25519          = 1;
+      EcdhSecp256k1       = 1;
+      EcdhNistp512        = 1;
+      EcdhNistp384        = 1;
+      EcdhNistp256        = 1;
       GexBitsMin          = 0;
       GexBitsOpt          = 0;
       GexBitsMax          = 0;
-      DhG16Sha512         = (byte)1;
-      DhG15Sha512         = (byte)1;
-      DhG14Sha256         = (byte)1;
-      DhG14Sha1           = (byte)0;
-      DhG1Sha1            = (byte)0;
-      DhGexSha256         = (byte)1;
-      DhGexSha1           = (byte)0;
+      DhG16Sha512         = 1;
+      DhG15Sha512         = 1;
+      DhG14Sha256         = 1;
+      DhG14Sha1           = 0;
+      DhG1Sha1            = 0;
+      DhGexSha256         = 1;
+      DhGexSha1           = 0;
     }
   }
 
